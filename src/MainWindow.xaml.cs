@@ -124,11 +124,11 @@ namespace InternetResumeSearch2._1
     }
     public static string GetConnectionString()
     {
-      string computerName = "203.0.113.10";
+      string computerName = Environment.GetEnvironmentVariable("MEMBER_DB_SERVER") ?? "203.0.113.10";
       string userName = "DB_USER";
       string password = "DB_PASSWORD";
       string dbconnText = string.Format("server={0};user id={1}; password={2};" +
-       "database=member_db; pooling=false; connection timeout=90; default " +
+       "database=members_db; pooling=false; connection timeout=90; default " +
        "command timeout=0", computerName, userName, password);
       return dbconnText;
     }
@@ -196,8 +196,8 @@ namespace InternetResumeSearch2._1
         }
           
 
-        //OTHERWISE, IF THERE ARE SEARCHES IN GOOGLE, BING OR ASK
-        else if (_browserList.Contains("google") || _browserList.Contains("bing") || _browserList.Contains("Ask"))
+        //OTHERWISE, IF THERE ARE SEARCHES IN GOOGLE, YAHOO, BING OR ASK
+        else if (_browserList.Contains("google") || _browserList.Contains("yahoo") || _browserList.Contains("bing") || _browserList.Contains("Ask"))
         {
           GlobalViewModelLocator.MainViewModelStatic.Value = 0.0;
           GlobalViewModelLocator.MainViewModelStatic.Text = "Gathering Resumes...";

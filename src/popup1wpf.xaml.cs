@@ -75,7 +75,7 @@ namespace InternetResumeSearch2._1
         {
 
             /*You have to define your connection string based on your configuration*/
-            string connectionString = string.Format(@"server={0};user id={1}; password={2};database=members_db; pooling=false; connection timeout=90; default command timeout=0", "203.0.113.10", "db_user", "YOUR_DB_PASSWORD");
+            string connectionString = string.Format(@"server={0};user id={1}; password={2};database=members_db; pooling=false; connection timeout=90; default command timeout=0", Environment.GetEnvironmentVariable("MEMBER_DB_SERVER") ?? "203.0.113.10", "db_user", "YOUR_DB_PASSWORD");
 
             return connectionString;
         }
@@ -381,7 +381,7 @@ namespace InternetResumeSearch2._1
                 else if (IsActivated() == 1)
                 {
                     this.Visibility = System.Windows.Visibility.Hidden;
-                    Popupfrm2.ShowDialog();
+                    ShowActivation();
                 }
                 else
                 {
@@ -397,6 +397,17 @@ namespace InternetResumeSearch2._1
                 System.Windows.Application.Current.Shutdown();
             }
 
+        }
+
+        /// <summary>
+        /// Asks for the mailed Registration code: activated, the main window opens; else the application shuts down.
+        /// </summary>
+        private void ShowActivation()
+        {
+            if (Popupfrm2.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                mWindow.ShowDialog();
+            else
+                System.Windows.Application.Current.Shutdown();
         }
 
         private void txtUserPhone_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
@@ -445,7 +456,7 @@ namespace InternetResumeSearch2._1
                         SendMail();
                         this.Visibility = Visibility.Hidden;
                         
-                        Popupfrm2.ShowDialog();
+                        ShowActivation();
                     }
 
                     else

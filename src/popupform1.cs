@@ -58,7 +58,7 @@ namespace InternetResumeSearch2._1
         public static string GetConnectionString()
         {
             /*You have to define your connection string based on your configuration*/
-            string connectionString = string.Format(@"server={0};user id={1}; password={2};database=members_db; pooling=false", "203.0.113.10", "db_user", "YOUR_DB_PASSWORD");
+            string connectionString = string.Format(@"server={0};user id={1}; password={2};database=members_db; pooling=false", Environment.GetEnvironmentVariable("MEMBER_DB_SERVER") ?? "203.0.113.10", "db_user", "YOUR_DB_PASSWORD");
 
             return connectionString;
         }
@@ -141,7 +141,7 @@ namespace InternetResumeSearch2._1
         }
         #endregion
 
-        public string getMotherBoardID()
+        public static string getMotherBoardID()
         {
             string serial="" ;
             try

@@ -57,6 +57,324 @@ namespace InternetResumeSearch2._1.ResumeServiceRChilli {
         }
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ParseResumeBinary", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ParseResumeBinaryRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] filedata;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string filetype;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public string key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
+        public string version;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
+        public string countryKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=5)]
+        public string subUserId;
+        
+        public ParseResumeBinaryRequest() {
+        }
+        
+        public ParseResumeBinaryRequest(byte[] filedata, string filetype, string key, string version, string countryKey, string subUserId) {
+            this.filedata = filedata;
+            this.filetype = filetype;
+            this.key = key;
+            this.version = version;
+            this.countryKey = countryKey;
+            this.subUserId = subUserId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ParseResumeBinaryResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ParseResumeBinaryResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string ParseResumeBinaryResult;
+        
+        public ParseResumeBinaryResponse() {
+        }
+        
+        public ParseResumeBinaryResponse(string ParseResumeBinaryResult) {
+            this.ParseResumeBinaryResult = ParseResumeBinaryResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="HrXmlParseResumeBinary", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class HrXmlParseResumeBinaryRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] filedata;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string filetype;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public string key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
+        public string version;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
+        public string countryKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=5)]
+        public string subUserId;
+        
+        public HrXmlParseResumeBinaryRequest() {
+        }
+        
+        public HrXmlParseResumeBinaryRequest(byte[] filedata, string filetype, string key, string version, string countryKey, string subUserId) {
+            this.filedata = filedata;
+            this.filetype = filetype;
+            this.key = key;
+            this.version = version;
+            this.countryKey = countryKey;
+            this.subUserId = subUserId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="HrXmlParseResumeBinaryResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class HrXmlParseResumeBinaryResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string HrXmlParseResumeBinaryResult;
+        
+        public HrXmlParseResumeBinaryResponse() {
+        }
+        
+        public HrXmlParseResumeBinaryResponse(string HrXmlParseResumeBinaryResult) {
+            this.HrXmlParseResumeBinaryResult = HrXmlParseResumeBinaryResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="HrXmlCandidateParseResumeBinary", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class HrXmlCandidateParseResumeBinaryRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] filedata;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string filetype;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public string key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
+        public string version;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
+        public string countryKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=5)]
+        public string subUserId;
+        
+        public HrXmlCandidateParseResumeBinaryRequest() {
+        }
+        
+        public HrXmlCandidateParseResumeBinaryRequest(byte[] filedata, string filetype, string key, string version, string countryKey, string subUserId) {
+            this.filedata = filedata;
+            this.filetype = filetype;
+            this.key = key;
+            this.version = version;
+            this.countryKey = countryKey;
+            this.subUserId = subUserId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="HrXmlCandidateParseResumeBinaryResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class HrXmlCandidateParseResumeBinaryResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string HrXmlCandidateParseResumeBinaryResult;
+        
+        public HrXmlCandidateParseResumeBinaryResponse() {
+        }
+        
+        public HrXmlCandidateParseResumeBinaryResponse(string HrXmlCandidateParseResumeBinaryResult) {
+            this.HrXmlCandidateParseResumeBinaryResult = HrXmlCandidateParseResumeBinaryResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="XMLParseResumeBinary", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class XMLParseResumeBinaryRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] filedata;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string filetype;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public string key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
+        public string version;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
+        public string countryKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=5)]
+        public string subUserId;
+        
+        public XMLParseResumeBinaryRequest() {
+        }
+        
+        public XMLParseResumeBinaryRequest(byte[] filedata, string filetype, string key, string version, string countryKey, string subUserId) {
+            this.filedata = filedata;
+            this.filetype = filetype;
+            this.key = key;
+            this.version = version;
+            this.countryKey = countryKey;
+            this.subUserId = subUserId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="XMLParseResumeBinaryResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class XMLParseResumeBinaryResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public System.Xml.XmlNode XMLParseResumeBinaryResult;
+        
+        public XMLParseResumeBinaryResponse() {
+        }
+        
+        public XMLParseResumeBinaryResponse(System.Xml.XmlNode XMLParseResumeBinaryResult) {
+            this.XMLParseResumeBinaryResult = XMLParseResumeBinaryResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="XmlParseResumeBinaryWOCdata", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class XmlParseResumeBinaryWOCdataRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] filedata;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string filetype;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public string key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
+        public string version;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
+        public string countryKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=5)]
+        public string subUserId;
+        
+        public XmlParseResumeBinaryWOCdataRequest() {
+        }
+        
+        public XmlParseResumeBinaryWOCdataRequest(byte[] filedata, string filetype, string key, string version, string countryKey, string subUserId) {
+            this.filedata = filedata;
+            this.filetype = filetype;
+            this.key = key;
+            this.version = version;
+            this.countryKey = countryKey;
+            this.subUserId = subUserId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="XmlParseResumeBinaryWOCdataResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class XmlParseResumeBinaryWOCdataResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public System.Xml.XmlNode XmlParseResumeBinaryWOCdataResult;
+        
+        public XmlParseResumeBinaryWOCdataResponse() {
+        }
+        
+        public XmlParseResumeBinaryWOCdataResponse(System.Xml.XmlNode XmlParseResumeBinaryWOCdataResult) {
+            this.XmlParseResumeBinaryWOCdataResult = XmlParseResumeBinaryWOCdataResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ParseResumeBinaryWOCdata", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ParseResumeBinaryWOCdataRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] filedata;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string filetype;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public string key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
+        public string version;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
+        public string countryKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=5)]
+        public string subUserId;
+        
+        public ParseResumeBinaryWOCdataRequest() {
+        }
+        
+        public ParseResumeBinaryWOCdataRequest(byte[] filedata, string filetype, string key, string version, string countryKey, string subUserId) {
+            this.filedata = filedata;
+            this.filetype = filetype;
+            this.key = key;
+            this.version = version;
+            this.countryKey = countryKey;
+            this.subUserId = subUserId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ParseResumeBinaryWOCdataResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ParseResumeBinaryWOCdataResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string ParseResumeBinaryWOCdataResult;
+        
+        public ParseResumeBinaryWOCdataResponse() {
+        }
+        
+        public ParseResumeBinaryWOCdataResponse(string ParseResumeBinaryWOCdataResult) {
+            this.ParseResumeBinaryWOCdataResult = ParseResumeBinaryWOCdataResult;
+        }
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ServiceSoapClient : System.ServiceModel.ClientBase<ServiceSoap>, ServiceSoap {

@@ -184,7 +184,7 @@ namespace InternetResumeSearch2._1
           _thread = new Thread(DoWork);
           _thread.Start();
         }
-        if (_browserList.Contains("craigslist") && _comboBoxList.Count == 0)
+        else if (_browserList.Contains("craigslist") && _comboBoxList.Count == 0)
         {
           MessageBox.Show("No city search was selected. Search aborted.", "Warning");
           if (_browserList.Contains("google"))

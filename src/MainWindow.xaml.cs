@@ -157,6 +157,7 @@ namespace InternetResumeSearch2._1
 
       int trial = CheckForLicense();
       _emailNumber = 1;
+      _resultsList.Clear();
       _searchText = searchTextBox.Text;
       if (trial > 5 || trial >= 1)
       {
@@ -303,7 +304,6 @@ namespace InternetResumeSearch2._1
           _browserList.Remove("bing");
         if (_browserList.Contains("Ask"))
           _browserList.Remove("Ask");
-        _browserList.Add("craigslist");
         CraigslistSearch();
 
         resultListBox.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(PopulateResults));
@@ -449,6 +449,8 @@ namespace InternetResumeSearch2._1
           AllCraigslistCitiesDocumentSearch(s);
           x++;
         }
+        _comboBoxList.Clear();
+        _comboBoxList.Add("Search all cities");
       }
       else
       {
@@ -570,7 +572,7 @@ namespace InternetResumeSearch2._1
       //http://search.yahoo.com/search?ei=UTF-8&fr=yfp-t-103&p=resume+.doc&rd=r1&rd=r1&sao=1&b= NEXT PAGE
 
       var i = 0;
-      var query = _searchText + "+resume+" + doc;
+      var query = Uri.EscapeDataString(_searchText) + "+resume+" + doc;
       do
       {
         var url = "http://search.yahoo.com/search?p=" + query + "&b=" + (i * 10 + 1);
@@ -586,7 +588,7 @@ namespace InternetResumeSearch2._1
       //http://www.bing.com/search?q=resume+.doc&first=1
 
       var i = 0;
-      var query = _searchText + "+resume+" + doc;
+      var query = Uri.EscapeDataString(_searchText) + "+resume+" + doc;
       do
       {
         var url = "http://www.bing.com/search?q=" + query + "&first=" + (i * 11 - (i - 1));
@@ -615,8 +617,8 @@ namespace InternetResumeSearch2._1
 
       do
       {
+        listRequest.Start = i + 1;
         i = i + 10;
-        listRequest.Start = i;
         var search = listRequest.Fetch();
         if (search.Items != null)
           foreach (var result in search.Items)
@@ -625,7 +627,7 @@ namespace InternetResumeSearch2._1
             GlobalViewModelLocator.MainViewModelStatic.Value = (windowValNum * ((100 / windowValNum) + 1));
             windowValNum++;
           }
-      } while (i <= _searchDetph);
+      } while (i < _searchDetph * 10 && i < 100);
     }
     //Craigslist's Document Search.
     private void CraigslistDocumentSearch(string doc)
@@ -635,7 +637,7 @@ namespace InternetResumeSearch2._1
       var i = 0;
       do
       {
-        var url = "http://" + doc + ".craigslist.org/search/res?zoomToPosting=&query=" + _searchText + "&srchType=A";
+        var url = "http://" + doc + ".craigslist.org/search/res?zoomToPosting=&query=" + Uri.EscapeDataString(_searchText) + "&srchType=A";
         var urlContents = DownloadWebPage(url);
         CraigslistParseItem(urlContents, doc);
         i++;
@@ -650,7 +652,7 @@ namespace InternetResumeSearch2._1
       var i = 0;
       do
       {
-        var url = "http://" + doc + ".craigslist.org/search/res?zoomToPosting=&query=" + _searchText + "&srchType=A";
+        var url = "http://" + doc + ".craigslist.org/search/res?zoomToPosting=&query=" + Uri.EscapeDataString(_searchText) + "&srchType=A";
         var urlContents = DownloadWebPage(url);
         CraigslistParseItemAllCIties(urlContents, doc);
         i++;
@@ -661,7 +663,7 @@ namespace InternetResumeSearch2._1
     private void AskDocumentSearch(string doc)
     {
       var i = 0;
-      var query = _searchText + "+resume+" + doc;
+      var query = Uri.EscapeDataString(_searchText) + "+resume+" + doc;
       do
       {
         var url = "http://www.ask.com/web?q=" + query + "&page=" + (i);
@@ -709,7 +711,11 @@ namespace InternetResumeSearch2._1
       catch (Exception)
       {
         return null;
-      } 
+      }
+      finally
+      {
+        rssResponse.Close();
+      }
     }
     //parse craigslists links returned
     public void CraigslistParseItem(string input, string doc)
@@ -1388,6 +1394,7 @@ namespace InternetResumeSearch2._1
     {
     
       emailNbTextBox.Text = _resultsList.Count.ToString();
+      _items.Clear();
       foreach (string result in _resultsList)
       {
         var doc = XDocument.Load(App.Path);
@@ -1444,7 +1451,7 @@ namespace InternetResumeSearch2._1
         return;
       }
       var doc = XDocument.Load(App.Path);
-      if (craigslistCheckBox.IsChecked.ToString() == "True")
+      if (craigslistCheckBox.IsChecked.ToString() == "True" && _comboBoxList.Count != 0)
       {
         String s = _comboBoxList[0];
         String t = craigslistCheckBox.IsChecked.ToString();
@@ -1910,7 +1917,7 @@ namespace InternetResumeSearch2._1
           foreach (var item in resultListBox.SelectedItems)
           {
             i+= 1;
-            if (craigslistCheckBox.IsChecked.ToString() == "True")
+            if (craigslistCheckBox.IsChecked.ToString() == "True" && _comboBoxList.Count != 0)
             {
               String s = _comboBoxList[0];
               String t = craigslistCheckBox.IsChecked.ToString();
@@ -2195,7 +2202,7 @@ namespace InternetResumeSearch2._1
           foreach (var item in resultListBox.SelectedItems)
           {
             i++;
-            if (craigslistCheckBox.IsChecked.ToString() == "True")
+            if (craigslistCheckBox.IsChecked.ToString() == "True" && _comboBoxList.Count != 0)
             {
               String s = _comboBoxList[0];
               String t = craigslistCheckBox.IsChecked.ToString();
@@ -2462,7 +2469,7 @@ namespace InternetResumeSearch2._1
         try
         {
           var i = 0;
-          foreach (var result in resultListBox.Items.OfType<TextBlock>().Select(textBlock => textBlock.Text))
+          foreach (var result in resultListBox.Items.OfType<string>())
           {
             i++;
             tw.WriteLine("{0}", result);

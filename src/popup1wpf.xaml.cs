@@ -171,13 +171,14 @@ namespace InternetResumeSearch2._1
         {
             try
             {
-                MySqlConnection mycon = new MySqlConnection(GetConnectionString());
-                mycon.Open();
-                MySqlCommand insertcmd = mycon.CreateCommand();
-                insertcmd.CommandText = SQL;
-                insertcmd.Parameters.AddRange(parameters);
-                insertcmd.ExecuteNonQuery();
-                mycon.Close();
+                using (MySqlConnection mycon = new MySqlConnection(GetConnectionString()))
+                {
+                    mycon.Open();
+                    MySqlCommand insertcmd = mycon.CreateCommand();
+                    insertcmd.CommandText = SQL;
+                    insertcmd.Parameters.AddRange(parameters);
+                    insertcmd.ExecuteNonQuery();
+                }
             }
             catch (Exception ex)
             {
@@ -335,7 +336,7 @@ namespace InternetResumeSearch2._1
                 eMail.Port = 26;
                 eMail.EnableSsl = false;
                 eMail.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
-                eMail.Credentials = new System.Net.NetworkCredential("noreply@resumetool.example", "YOUR_SMTP_PASSWORD");
+                eMail.Credentials = new System.Net.NetworkCredential("noreply@resumetool.example", Environment.GetEnvironmentVariable("SMTP_PASSWORD"));
                 eMail.Timeout = 20000;
                 eMail.Send("noreply@resumetool.example", UserEmailID, "Registration Confirmation", mailbody);
             }
@@ -374,7 +375,6 @@ namespace InternetResumeSearch2._1
                 {
                     this.Visibility = System.Windows.Visibility.Hidden;
                     mWindow.ShowDialog();
-                    mWindow.Visibility = Visibility.Visible;
 
                 }
 

@@ -130,14 +130,14 @@ namespace InternetResumeSearch2._1
 
         private static void SQL_InsertUpdate(string SQL, params MySqlParameter[] parameters)
         {
-            MySqlConnection mycon = new MySqlConnection(GetConnectionString());
-
-            mycon.Open();
-            MySqlCommand insertcmd = mycon.CreateCommand();
-            insertcmd.CommandText = SQL;
-            insertcmd.Parameters.AddRange(parameters);
-            insertcmd.ExecuteNonQuery();
-            mycon.Close();
+            using (MySqlConnection mycon = new MySqlConnection(GetConnectionString()))
+            {
+                mycon.Open();
+                MySqlCommand insertcmd = mycon.CreateCommand();
+                insertcmd.CommandText = SQL;
+                insertcmd.Parameters.AddRange(parameters);
+                insertcmd.ExecuteNonQuery();
+            }
         }
         #endregion
 
@@ -166,18 +166,24 @@ namespace InternetResumeSearch2._1
             int result = 0;
             string SQL = "SELECT * FROM tbluser WHERE UserEmail = @UserEmail";
             mycon.Open();
-            MySqlCommand cmd = mycon.CreateCommand();
-            cmd.CommandText = SQL;
-            cmd.Parameters.AddWithValue("@UserEmail", eMailID);
-            cmd.ExecuteNonQuery();
-            MySqlDataReader actual = null;
-            actual = cmd.ExecuteReader();
-
-            while (actual.Read())
+            try
             {
-                result++;
+                MySqlCommand cmd = mycon.CreateCommand();
+                cmd.CommandText = SQL;
+                cmd.Parameters.AddWithValue("@UserEmail", eMailID);
+                cmd.ExecuteNonQuery();
+                MySqlDataReader actual = null;
+                actual = cmd.ExecuteReader();
+
+                while (actual.Read())
+                {
+                    result++;
+                }
             }
-            mycon.Close();
+            finally
+            {
+                mycon.Close();
+            }
             return result;
         }
 
@@ -196,7 +202,7 @@ namespace InternetResumeSearch2._1
             eMail.Port = 587;
             eMail.EnableSsl = true;
             eMail.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
-            eMail.Credentials = new System.Net.NetworkCredential(UserEmailID, "YOUR_SMTP_PASSWORD");
+            eMail.Credentials = new System.Net.NetworkCredential(UserEmailID, Environment.GetEnvironmentVariable("SMTP_PASSWORD"));
             eMail.Timeout = 20000;
             eMail.Send(UserEmailID, toemail, mailSubject, emailmessage);
         }
@@ -216,13 +222,21 @@ namespace InternetResumeSearch2._1
             {
                 if (IsEmailExist(txtUserEmail.Text.Trim()) == 0)
                 {
+                    try
+                    {
+                        SendMail();
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("Please check your Internet Connection", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
                     SQL_InsertUpdate("INSERT INTO tbluser (UserName,UserEmail,PhoneMobile,TempLicenseNumber)" +
                                 " Values (@UserName,@UserEmail,@PhoneMobile,@TempLicenseNumber)",
                                 new MySqlParameter("@UserName", txtUserName.Text.Trim()),
                                 new MySqlParameter("@UserEmail", txtUserEmail.Text.Trim()),
                                 new MySqlParameter("@PhoneMobile", txtUserPhone.Text.Trim()),
                                 new MySqlParameter("@TempLicenseNumber", MD5Code.GetMD5HashData(txtUserEmail.Text.Trim() + txtUserName.Text.Trim())));
-                    SendMail();
                     MessageBox.Show("INSERT OK");
                 }
                 else

@@ -32,7 +32,7 @@ namespace InternetResumeSearch2._1
     readonly ObservableCollection<string> _items = new ObservableCollection<string>();
     MySqlConnection mycon = new MySqlConnection(GetConnectionString());
     private string _searchText;
-    private int _searchDetph;
+    private int _searchDepth;
     private Thread _thread;
     private int _emailNumber = 1;
         public MainWindow()
@@ -180,7 +180,7 @@ namespace InternetResumeSearch2._1
           GlobalViewModelLocator.MainViewModelStatic.Value = 0.0;
           GlobalViewModelLocator.MainViewModelStatic.Text = "Gathering Resumes...";
           busyIndicator.IsBusy = true;
-          _searchDetph = Convert.ToInt32(nbPageSlider.Value);
+          _searchDepth = Convert.ToInt32(nbPageSlider.Value);
           Console.WriteLine("Main thread exits.");
           _thread = new Thread(DoWork);
           _thread.Start();
@@ -203,7 +203,7 @@ namespace InternetResumeSearch2._1
           GlobalViewModelLocator.MainViewModelStatic.Value = 0.0;
           GlobalViewModelLocator.MainViewModelStatic.Text = "Gathering Resumes...";
           busyIndicator.IsBusy = true;
-          _searchDetph = Convert.ToInt32(nbPageSlider.Value);
+          _searchDepth = Convert.ToInt32(nbPageSlider.Value);
           Console.WriteLine("Main thread exits.");
           _thread = new Thread(DoWork);
           _thread.Start();
@@ -579,8 +579,8 @@ namespace InternetResumeSearch2._1
         var urlContents = DownloadWebPage(url);
         ParseItem(urlContents, doc);
         i++;
-        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDetph));
-      } while (i <= (_searchDetph));
+        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDepth));
+      } while (i <= (_searchDepth));
     }
     //Bing's Document Search.
     private void BingDocumentSearch(string doc)
@@ -595,8 +595,8 @@ namespace InternetResumeSearch2._1
         var urlContents = DownloadWebPage(url);
         ParseItem(urlContents, doc);
         i++;
-        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDetph));
-      } while (i <= (_searchDetph));
+        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDepth));
+      } while (i <= (_searchDepth));
     }
     //Google's Document Search.
     private void GoogleDocumentSearch(string doc)
@@ -627,7 +627,7 @@ namespace InternetResumeSearch2._1
             GlobalViewModelLocator.MainViewModelStatic.Value = (windowValNum * ((100 / windowValNum) + 1));
             windowValNum++;
           }
-      } while (i < _searchDetph * 10 && i < 100);
+      } while (i < _searchDepth * 10 && i < 100);
     }
     //Craigslist's Document Search.
     private void CraigslistDocumentSearch(string doc)
@@ -641,8 +641,8 @@ namespace InternetResumeSearch2._1
         var urlContents = DownloadWebPage(url);
         CraigslistParseItem(urlContents, doc);
         i++;
-        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDetph));
-      } while (i <=( _searchDetph));
+        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDepth));
+      } while (i <=( _searchDepth));
     }
     //Craigslist's Document Search ALL CITIES selected
     private void AllCraigslistCitiesDocumentSearch(string doc)
@@ -654,10 +654,10 @@ namespace InternetResumeSearch2._1
       {
         var url = "http://" + doc + ".craigslist.org/search/res?zoomToPosting=&query=" + Uri.EscapeDataString(_searchText) + "&srchType=A";
         var urlContents = DownloadWebPage(url);
-        CraigslistParseItemAllCIties(urlContents, doc);
+        CraigslistParseItemAllCities(urlContents, doc);
         i++;
-        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDetph));
-      } while (i <= (_searchDetph));
+        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDepth));
+      } while (i <= (_searchDepth));
     }
     //Ask.com's Document Search.
     private void AskDocumentSearch(string doc)
@@ -670,8 +670,8 @@ namespace InternetResumeSearch2._1
         var urlContents = DownloadWebPage(url);
         ParseItem(urlContents, doc);
         i++;
-        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDetph));
-      } while (i <= (_searchDetph));
+        GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDepth));
+      } while (i <= (_searchDepth));
     }
 
     public string DownloadWebPage(string  url)
@@ -1016,7 +1016,7 @@ namespace InternetResumeSearch2._1
       }
     }
     //parse craigslists links returned ALL CITIES SELECTED
-    public void CraigslistParseItemAllCIties(string input, string doc)
+    public void CraigslistParseItemAllCities(string input, string doc)
     {
       if (input == null) // to be sure that Data IS NOT NULL 
       {

@@ -676,36 +676,36 @@ namespace InternetResumeSearch2._1
 
     public string DownloadWebPage(string  url)
     {
-      var rssTask = WebRequest.Create(url);
-      WebResponse rssResponse;
+      var request = WebRequest.Create(url);
+      WebResponse response;
       try
       {
-        rssResponse = rssTask.GetResponse();
+        response = request.GetResponse();
       }
       catch (Exception)
       {
         return null;
       }
-      Stream rssStream;
+      Stream stream;
       try
       {
-        rssStream = rssResponse.GetResponseStream();
+        stream = response.GetResponseStream();
       }
       catch (Exception )
       {
-        rssResponse = rssTask.GetResponse();
-        rssStream = rssResponse.GetResponseStream();
+        response = request.GetResponse();
+        stream = response.GetResponseStream();
       }
       
         try
       {
-        if (rssStream == null)
+        if (stream == null)
           return null;
-      var rssReader = new StreamReader(rssStream);    
-        string urlContents = rssReader.ReadToEnd();    
-        rssReader.Close();    
-        rssStream.Close();    
-        rssResponse.Close();
+      var reader = new StreamReader(stream);    
+        string urlContents = reader.ReadToEnd();    
+        reader.Close();    
+        stream.Close();    
+        response.Close();
       return urlContents;
     }
       catch (Exception)
@@ -714,7 +714,7 @@ namespace InternetResumeSearch2._1
       }
       finally
       {
-        rssResponse.Close();
+        response.Close();
       }
     }
     //parse craigslists links returned

@@ -605,13 +605,12 @@ namespace InternetResumeSearch2._1
       var query = _searchText + " resume " + doc;
 
       var apiKey = "YOUR_GOOGLE_API_KEY";
-      var queryString = query;
-      var cremoteref = "YOUR_SEARCH_ENGINE_ID";
+      var searchEngineId = "YOUR_SEARCH_ENGINE_ID";
 
       var services = new CustomsearchService(new BaseClientService.Initializer() { ApiKey = apiKey });
 
-      var listRequest = services.Cse.List(queryString);
-      listRequest.Cx = cremoteref;
+      var listRequest = services.Cse.List(query);
+      listRequest.Cx = searchEngineId;
 
       int windowValNum = 1; 
 

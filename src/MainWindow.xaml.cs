@@ -1371,8 +1371,8 @@ namespace InternetResumeSearch2._1
         var isYahoo = match.Value.Contains("yahoo.com");
         var isBing = match.Value.Contains("cc.bingj.com");
         var isQuery = match.Value.Contains("query");
-        var issample = match.Value.Contains("sample");
-        var isSample1 = match.Value.Contains("live.com");
+        var isSample = match.Value.Contains("sample");
+        var isLive = match.Value.Contains("live.com");
         var isSample2 = match.Value.Contains("Sample");
         var isFeedback = match.Value.Contains("feedback.discoverbing.com");
         var isSubmit = match.Value.Contains("submit");
@@ -1380,7 +1380,7 @@ namespace InternetResumeSearch2._1
         var isAsk2 = match.Value.Contains("wzus1.ask.com");
 
        
-        if (isResume && !isGoogle && !isYahoo && !isBing && !isQuery && !issample && !isSample1 && !isSample2 && !isFeedback && !isSubmit && !isAsk && !isAsk2)
+        if (isResume && !isGoogle && !isYahoo && !isBing && !isQuery && !isSample && !isLive && !isSample2 && !isFeedback && !isSubmit && !isAsk && !isAsk2)
           {
             _resultsList.Add(match.Value);
             GlobalViewModelLocator.MainViewModelStatic.Text = "Parsing resume " + _emailNumber + "...";

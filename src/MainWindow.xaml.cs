@@ -1920,7 +1920,6 @@ namespace InternetResumeSearch2._1
             {
               String s = _comboBoxList[0];
               String t = craigslistCheckBox.IsChecked.ToString();
-              String v = googleCheckBox.IsChecked.ToString();
 
               if (s == "Albany" && t == "True")
                 {
@@ -2205,7 +2204,6 @@ namespace InternetResumeSearch2._1
             {
               String s = _comboBoxList[0];
               String t = craigslistCheckBox.IsChecked.ToString();
-              String v = googleCheckBox.IsChecked.ToString();
 
               if (s == "Albany" && t == "True")
               {

@@ -442,12 +442,9 @@ namespace InternetResumeSearch2._1
         _comboBoxList.Add("tucson");
         _comboBoxList.Add("washingtondc");
 
-        var x = 0;
-        foreach (var doc in _comboBoxList)
+        foreach (var city in _comboBoxList)
         {
-          var s = _comboBoxList[x].ToString();
-          AllCraigslistCitiesDocumentSearch(s);
-          x++;
+          AllCraigslistCitiesDocumentSearch(city);
         }
         _comboBoxList.Clear();
         _comboBoxList.Add("Search all cities");
@@ -629,31 +626,31 @@ namespace InternetResumeSearch2._1
       } while (i < _searchDepth * 10 && i < 100);
     }
     //Craigslist's Document Search.
-    private void CraigslistDocumentSearch(string doc)
+    private void CraigslistDocumentSearch(string city)
     {
       //http://washingtondc.craigslist.org/search/res?zoomToPosting=&query=resume+.doc&srchType=A
 
       var i = 0;
       do
       {
-        var url = "http://" + doc + ".craigslist.org/search/res?zoomToPosting=&query=" + Uri.EscapeDataString(_searchText) + "&srchType=A";
+        var url = "http://" + city + ".craigslist.org/search/res?zoomToPosting=&query=" + Uri.EscapeDataString(_searchText) + "&srchType=A";
         var urlContents = DownloadWebPage(url);
-        CraigslistParseItem(urlContents, doc);
+        CraigslistParseItem(urlContents, city);
         i++;
         GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDepth));
       } while (i <=( _searchDepth));
     }
     //Craigslist's Document Search ALL CITIES selected
-    private void AllCraigslistCitiesDocumentSearch(string doc)
+    private void AllCraigslistCitiesDocumentSearch(string city)
     {
       //http://washingtondc.craigslist.org/search/res?zoomToPosting=&query=resume+.doc&srchType=A
 
       var i = 0;
       do
       {
-        var url = "http://" + doc + ".craigslist.org/search/res?zoomToPosting=&query=" + Uri.EscapeDataString(_searchText) + "&srchType=A";
+        var url = "http://" + city + ".craigslist.org/search/res?zoomToPosting=&query=" + Uri.EscapeDataString(_searchText) + "&srchType=A";
         var urlContents = DownloadWebPage(url);
-        CraigslistParseItemAllCities(urlContents, doc);
+        CraigslistParseItemAllCities(urlContents, city);
         i++;
         GlobalViewModelLocator.MainViewModelStatic.Value = ((i + 1) * (100.0 / _searchDepth));
       } while (i <= (_searchDepth));
@@ -717,7 +714,7 @@ namespace InternetResumeSearch2._1
       }
     }
     //parse craigslists links returned
-    public void CraigslistParseItem(string input, string doc)
+    public void CraigslistParseItem(string input, string city)
     {
       if (input == null) // to be sure that Data IS NOT NULL 
       {
@@ -1015,7 +1012,7 @@ namespace InternetResumeSearch2._1
       }
     }
     //parse craigslists links returned ALL CITIES SELECTED
-    public void CraigslistParseItemAllCities(string input, string doc)
+    public void CraigslistParseItemAllCities(string input, string city)
     {
       if (input == null) // to be sure that Data IS NOT NULL 
       {
@@ -1026,275 +1023,275 @@ namespace InternetResumeSearch2._1
         return;
       }
       String regexdoc2 = "";
-      if (doc == "albany")
+      if (city == "albany")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
       }
-      if (doc == "albuquerque")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "anchorage")
+      if (city == "albuquerque")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "atlanta")
+      if (city == "anchorage")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "atlanta")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "austin")
+      if (city == "austin")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "baltimore")
+      if (city == "baltimore")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "boise")
+      if (city == "boise")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "boston")
+      if (city == "boston")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "buffalo")
+      if (city == "buffalo")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "charlotte")
+      if (city == "charlotte")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "chicago")
+      if (city == "chicago")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
       }
-      if (doc == "cincinnati")
+      if (city == "cincinnati")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "cleveland")
+      if (city == "cleveland")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "columbus")
+      if (city == "columbus")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "dallas")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "denver")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "detroit")
+      if (city == "dallas")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "fresno")
+      if (city == "denver")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "hartford")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "honolulu")
+      if (city == "detroit")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "houston")
+      if (city == "fresno")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "indianapolis")
+      if (city == "hartford")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "kansascity")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "lasvegas")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "losangeles")
+      if (city == "honolulu")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "louisville")
+      if (city == "houston")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "memphis")
+      if (city == "indianapolis")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "miami")
+      if (city == "kansascity")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "lasvegas")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "losangeles")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "milwaukee")
+      if (city == "louisville")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "minneapolis")
+      if (city == "memphis")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "miami")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "nashville")
+      if (city == "milwaukee")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "neworleans")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "newyork")
+      if (city == "minneapolis")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "norfolk")
+      if (city == "nashville")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "oklahomacity")
+      if (city == "neworleans")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "omaha")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "orangecounty")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "orlando")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "philadelphia")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "phoenix")
+      if (city == "newyork")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "pittsburgh")
+      if (city == "norfolk")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "portland")
+      if (city == "oklahomacity")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "omaha")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "orangecounty")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "orlando")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "philadelphia")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "phoenix")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "providence")
+      if (city == "pittsburgh")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "raleigh")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "richmond")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "sacramento")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "saltlakecity")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "sanantonio")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "sandiego")
+      if (city == "portland")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "sfbay")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "seattle")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "stlouis")
+      if (city == "providence")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "tampa")
-      {
-        regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
-
-      }
-      if (doc == "tucson")
+      if (city == "raleigh")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 
       }
-      if (doc == "washingtondc")
+      if (city == "richmond")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "sacramento")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "saltlakecity")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "sanantonio")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "sandiego")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "sfbay")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "seattle")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "stlouis")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "tampa")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "tucson")
+      {
+        regexdoc2 = "/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
+
+      }
+      if (city == "washingtondc")
       {
         regexdoc2 = "/[a-z][a-z][a-z]/[a-z][a-z][a-z]/[*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9][*0-9].html";
 

@@ -248,9 +248,9 @@ namespace InternetResumeSearch2._1
 
         private void txtUserPhone_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != 45)
+            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != '-')
             {
-                if (e.KeyChar == 43)
+                if (e.KeyChar == '+')
                 {
                     return;
                 }
